@@ -18,6 +18,7 @@ Console.WriteLine($"CheckShaderAndCreateMaterial: material of shader 0x{NativeRu
 Console.WriteLine($"CreateMaterial with an unsupported shader: {effect.CreateMaterial(unsupportedShader, null)?.ToString() ?? "null"}");
 Console.WriteLine($"createdMaterials holds {NativeRuntime.Count(effect.createdMaterials.Pointer)}");
 Console.WriteLine($"CheckSupport(): {effect.CheckSupport()}, CheckShader(unsupported): {effect.CheckShader(unsupportedShader)}");
+Console.WriteLine($"CheckSupport(false, true) without HDR textures: {effect.CheckSupport(false, true)}, isSupported {effect.isSupported}");
 var hdrEffect = new PostEffectsBase(IL2CPP.il2cpp_object_new(IL2CPP.GetIl2CppClass("StandardAssets-ASM.dll", "UnityStandardAssets.ImageEffects", "HdrPostEffect")));
 Console.WriteLine($"CheckResources(): {effect.CheckResources()}, on the HDR subclass without HDR textures: {hdrEffect.CheckResources()}");
 effect.DrawBorder(screen, material);

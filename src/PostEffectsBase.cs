@@ -116,6 +116,32 @@ public class PostEffectsBase : MonoBehaviour
     }
 
     [CallerCount(0)]
+    public unsafe bool CheckSupport(bool needDepth)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IntPtr val = default(IntPtr);
+        // A value argument goes through as a pointer to its value.
+        IntPtr* intPtr = stackalloc IntPtr[1];
+        *intPtr = (IntPtr)(&needDepth);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
+        Il2CppException.RaiseExceptionIfNecessary(val);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(0)]
+    public unsafe bool CheckSupport(bool needDepth, bool needHdr)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IntPtr val = default(IntPtr);
+        IntPtr* intPtr = stackalloc IntPtr[2];
+        *intPtr = (IntPtr)(&needDepth);
+        intPtr[1] = (IntPtr)(&needHdr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
+        Il2CppException.RaiseExceptionIfNecessary(val);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 913540, XrefRangeEnd = 913547, MetadataInitTokenRva = 41114352L, MetadataInitFlagRva = 53677548L)]
     public virtual unsafe bool CheckResources()
     {

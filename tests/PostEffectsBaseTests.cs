@@ -87,6 +87,19 @@ public class PostEffectsBaseTests
     }
 
     [Fact]
+    public void CheckSupportOverloadsAskForHdrTextures()
+    {
+        var effect = new PostEffectsBase();
+        effect.supportHDRTextures = false;
+        Assert.False(effect.CheckSupport(false, true));
+        Assert.False(effect.isSupported);
+        Assert.True(effect.CheckSupport(false, false));
+        effect.isSupported = false;
+        Assert.True(effect.CheckSupport(true));
+        Assert.True(effect.isSupported);
+    }
+
+    [Fact]
     public void CheckResourcesRunsTheNativeOverride()
     {
         var effect = NewHdrEffect();
