@@ -95,8 +95,7 @@ public static unsafe class NativeRuntime
         }
         catch (Exception e)
         {
-            exc = New(ExceptionClass);
-            At<IntPtr>(exc, Value) = Marshal.StringToHGlobalUni(e.Message);
+            exc = New(ExceptionClass, Marshal.StringToHGlobalUni(e.Message));
             return IntPtr.Zero;
         }
     }
@@ -108,12 +107,7 @@ public static unsafe class NativeRuntime
     public static string ExceptionMessage(IntPtr exception) => Marshal.PtrToStringUni(At<IntPtr>(exception, Value));
 
     // For the host's part, in the example and the tests.
-    public static IntPtr NewShader(bool supported)
-    {
-        IntPtr shader = New(ShaderClass);
-        At<bool>(shader, Value) = supported;
-        return shader;
-    }
+    public static IntPtr NewShader(bool supported) => New(ShaderClass, supported);
 
     public static IntPtr NewRenderTexture() => New(RenderTextureClass);
 
@@ -128,11 +122,14 @@ public static unsafe class NativeRuntime
         if (shader == IntPtr.Zero)
             return IntPtr.Zero;
         if (!At<bool>(shader, Value))
-            return reportUnsupported ? SetSupported(self, false) : IntPtr.Zero;
+        {
+            if (reportUnsupported)
+                SetSupported(self, false);
+            return IntPtr.Zero;
+        }
         if (material != IntPtr.Zero && ShaderOf(material) == shader)
             return material;
-        material = New(MaterialClass);
-        At<IntPtr>(material, Value) = shader;
+        material = New(MaterialClass, shader);
         IntPtr list = At<IntPtr>(self, Materials);
         ref int count = ref At<int>(list, Value);
         ref IntPtr items = ref At<IntPtr>(list, Items);
@@ -179,11 +176,14 @@ public static unsafe class NativeRuntime
         return (IntPtr)field;
     }
 
-    private static IntPtr Box(bool value)
+    private static IntPtr Box(bool value) => New(BoolClass, value);
+
+    // An object of a class that holds one value or reference, set to the given one.
+    private static IntPtr New<T>(IntPtr klass, T value) where T : unmanaged
     {
-        IntPtr box = New(BoolClass);
-        At<bool>(box, Value) = value;
-        return box;
+        IntPtr obj = New(klass);
+        At<T>(obj, Value) = value;
+        return obj;
     }
 
     private static ref T At<T>(IntPtr obj, int offset) where T : unmanaged => ref *(T*)((byte*)obj + offset);
