@@ -42,19 +42,19 @@ public class PostEffectsBase : MonoBehaviour
         // The result is discarded. The call only makes a dead or null wrapper fail here, before
         // any argument is marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // The argument slots must follow the native parameter order, shader first and then
         // material. A null argument goes through as a zero pointer.
-        IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)s);
-        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)m2Create);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckShaderAndCreateMaterial_Protected_Material_Shader_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
-        // A native exception comes back as a pointer in val and is rethrown here as a managed
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)s);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)m2Create);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckShaderAndCreateMaterial_Protected_Material_Shader_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+        // A native exception comes back as a pointer in exc and is rethrown here as a managed
         // exception, before the return value is used.
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        IntPtr intPtr3 = intPtr2;
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        IntPtr intPtr3 = result;
         // A zero result becomes null rather than a wrapper around an invalid pointer.
-        return (intPtr2 == IntPtr.Zero) ? null : new Material(intPtr3);
+        return (result == IntPtr.Zero) ? null : new Material(intPtr3);
     }
 
     [CallerCount(7)]
@@ -62,24 +62,24 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe Material CreateMaterial(Shader s, Material m2Create)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)s);
-        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)m2Create);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)s);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)m2Create);
         // Same call shape as CheckShaderAndCreateMaterial, bound to a different native method.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMaterial_Protected_Material_Shader_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        IntPtr intPtr3 = intPtr2;
-        return (intPtr2 == IntPtr.Zero) ? null : new Material(intPtr3);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMaterial_Protected_Material_Shader_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        IntPtr intPtr3 = result;
+        return (result == IntPtr.Zero) ? null : new Material(intPtr3);
     }
 
     [CallerCount(0)]
     public unsafe void OnEnable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -87,9 +87,9 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe void OnDestroy()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -97,9 +97,9 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe void RemoveCreatedMaterials()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCreatedMaterials_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCreatedMaterials_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -107,38 +107,38 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe bool CheckSupport()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        // A bool result arrives boxed, so it must be unboxed before it is read. Reading intPtr
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        // A bool result arrives boxed, so it must be unboxed before it is read. Reading result
         // directly would read the box header instead.
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
     public unsafe bool CheckSupport(bool needDepth)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // A value argument goes through as a pointer to its value.
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = (IntPtr)(&needDepth);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = (IntPtr)(&needDepth);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
     public unsafe bool CheckSupport(bool needDepth, bool needHdr)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = (IntPtr)(&needDepth);
-        intPtr[1] = (IntPtr)(&needHdr);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = (IntPtr)(&needDepth);
+        args[1] = (IntPtr)(&needHdr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSupport_Protected_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(0)]
@@ -146,12 +146,12 @@ public class PostEffectsBase : MonoBehaviour
     public virtual unsafe bool CheckResources()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         // Only this method resolves the virtual slot on the actual object, so a native subclass
         // override runs. The other methods call the exact base implementation.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CheckResources_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_CheckResources_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(1)]
@@ -159,19 +159,19 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe void Start()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public unsafe bool Dx11Support()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dx11Support_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+        IntPtr exc = default(IntPtr);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dx11Support_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(22)]
@@ -179,9 +179,9 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe void ReportAutoDisable()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportAutoDisable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportAutoDisable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -189,13 +189,13 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe bool CheckShader(Shader s)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)s);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)s);
         // The single argument slot holds the shader pointer, or zero for null.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckShader_Private_Boolean_Shader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
-        return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckShader_Private_Boolean_Shader_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
 
     [CallerCount(1)]
@@ -203,9 +203,9 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe void NotSupported()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotSupported_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotSupported_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(1)]
@@ -213,13 +213,13 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe void DrawBorder(RenderTexture dest, Material material)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IntPtr val = default(IntPtr);
-        IntPtr* intPtr = stackalloc IntPtr[2];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dest);
-        intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)material);
+        IntPtr exc = default(IntPtr);
+        IntPtr* args = stackalloc IntPtr[2];
+        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dest);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)material);
         // The return value is ignored because the native method returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawBorder_Protected_Void_RenderTexture_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawBorder_Protected_Void_RenderTexture_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(22)]
@@ -227,9 +227,9 @@ public class PostEffectsBase : MonoBehaviour
     public unsafe PostEffectsBase()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PostEffectsBase>.NativeClassPtr))
     {
-        IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val);
-        Il2CppException.RaiseExceptionIfNecessary(val);
+        IntPtr exc = default(IntPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static PostEffectsBase()
