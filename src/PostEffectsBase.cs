@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using UnityEngine;
 
@@ -52,9 +51,8 @@ public class PostEffectsBase : MonoBehaviour
         // A native exception comes back as a pointer in exc and is rethrown here as a managed
         // exception, before the return value is used.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = result;
         // A zero result becomes null rather than a wrapper around an invalid pointer.
-        return (result == IntPtr.Zero) ? null : new Material(intPtr3);
+        return (result == IntPtr.Zero) ? null : new Material(result);
     }
 
     [CallerCount(7)]
@@ -69,8 +67,7 @@ public class PostEffectsBase : MonoBehaviour
         // Same call shape as CheckShaderAndCreateMaterial, bound to a different native method.
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMaterial_Protected_Material_Shader_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = result;
-        return (result == IntPtr.Zero) ? null : new Material(intPtr3);
+        return (result == IntPtr.Zero) ? null : new Material(result);
     }
 
     [CallerCount(0)]
@@ -218,7 +215,7 @@ public class PostEffectsBase : MonoBehaviour
         *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)dest);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)material);
         // The return value is ignored because the native method returns void.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawBorder_Protected_Void_RenderTexture_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawBorder_Protected_Void_RenderTexture_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

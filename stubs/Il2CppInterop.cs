@@ -32,10 +32,6 @@ namespace Il2CppInterop.Runtime.InteropTypes
     }
 }
 
-namespace Il2CppInterop.Runtime.InteropTypes.Arrays
-{
-}
-
 namespace Il2CppInterop.Runtime
 {
     using Il2CppInterop.Runtime.InteropTypes;
