@@ -1,4 +1,4 @@
-// Does the host's part through the stand-in runtime, then runs each job of PostEffectsBase once.
+// Does the host's part through the stand-in runtime, then calls each member of PostEffectsBase once.
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppStandIn;

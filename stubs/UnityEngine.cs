@@ -28,7 +28,7 @@ namespace UnityEngine
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class List<T> : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
+    public class List<T> : Il2CppObjectBase
     {
         public List(IntPtr pointer) : base(pointer) { }
     }
